@@ -55,9 +55,9 @@ namespace WindowsApplication1
         private void Form1_Load(System.Object sender, System.EventArgs e)
         {
             // Stop any helper processes left from an earlier run before starting new ones, so only
-            // one file server and viewer are alive. Shell does not wait (Wait is false), so the
-            // kill may still be running when the next script starts.
-            Microsoft.VisualBasic.Interaction.Shell("killall.bat", AppWinStyle.MinimizedFocus, false, -1);
+            // one file server and viewer are alive. Shell waits for the kill (Wait is true), so it
+            // can't end the file server started below.
+            Microsoft.VisualBasic.Interaction.Shell("killall.bat", AppWinStyle.MinimizedFocus, true, -1);
             // To register a volume value on the computer
             {
                 string a = "demo";
