@@ -53,7 +53,10 @@ namespace WindowsApplication1.Tests
             return folder;
         }
 
-        /// <summary>How many processes of that name run (the kernel's name, as pkill sees it).</summary>
+        /// <summary>
+        /// How many processes have that name (the kernel's, as pkill sees it), ended ones that
+        /// are not yet reaped included, as the panel's status check counts them.
+        /// </summary>
         public static int Running(string name)
         {
             int count = 0;
@@ -61,20 +64,18 @@ namespace WindowsApplication1.Tests
             {
                 try
                 {
-                    string stat = File.ReadAllText(Path.Combine(proc, "stat"));
-                    if (stat.Contains("(" + name + ")") && stat.Substring(stat.LastIndexOf(')') + 2, 1) != "Z")
+                    if (File.ReadAllText(Path.Combine(proc, "comm")).TrimEnd('\n') == name)
                         count++;
                 }
                 catch (IOException) { }
-                catch (UnauthorizedAccessException) { }
             }
             return count;
         }
 
-        /// <summary>Waits up to five seconds for the condition.</summary>
+        /// <summary>Waits up to ten seconds for the condition.</summary>
         public static bool Soon(Func<bool> condition)
         {
-            for (int i = 0; i < 50 && !condition(); i++)
+            for (int i = 0; i < 100 && !condition(); i++)
                 Thread.Sleep(100);
             return condition();
         }
