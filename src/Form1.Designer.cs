@@ -64,6 +64,7 @@ namespace WindowsApplication1
             Mute14 = new System.Windows.Forms.CheckBox();
             Mute14.CheckedChanged += new global::System.EventHandler(this.Mute14_CheckedChanged);
             TrackBar24 = new System.Windows.Forms.TrackBar();
+            TrackBar24.Scroll += new global::System.EventHandler(this.TrackBar24_Scroll);
             Label15 = new System.Windows.Forms.Label();
             Label8 = new System.Windows.Forms.Label();
             Label7 = new System.Windows.Forms.Label();

@@ -221,9 +221,14 @@ namespace WindowsApplication1
 
         private void TrackBar14_Scroll(System.Object sender, System.EventArgs e)
         {
-            // Channel 14 is the playback line in, matching the left slider; TrackBar24 has no
-            // Scroll handler, so the record level is shown but never set.
+            // Channel 14 is the playback line in, matching the left slider.
             vol = dmm_SetVolume(14,TrackBar14.Value);
+        }
+
+        private void TrackBar24_Scroll(System.Object sender, System.EventArgs e)
+        {
+            // Channel 24 is the record line in, matching the right slider.
+            vol = dmm_SetVolume(24,TrackBar24.Value);
         }
 
         private void Mute14_CheckedChanged(System.Object sender, System.EventArgs e)
