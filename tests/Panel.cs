@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using WindowsApplication1;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
