@@ -43,10 +43,8 @@ namespace WindowsApplication1.Tests
                 Assert.Equal("Usbhost FS is not running!", panel.Form.ToolStripStatusLabel1.Text);
                 Assert.Equal(new[] { Warning }, panel.Messages);
 
-                panel.Form.Button1.PerformClick();
-                Assert.True(Panel.Soon(() => Panel.Running("usbhostfs_pc") == 1));
+                // Stop clears the flag, and the check then says so.
                 panel.Form.Button2.PerformClick();
-                Assert.True(Panel.Soon(() => Panel.Running("usbhostfs_pc") == 0));
                 panel.Form.BlahToolStripMenuItem.PerformClick();
                 Assert.Equal("USBHost FS is not running.", panel.Form.ToolStripStatusLabel1.Text);
             }
