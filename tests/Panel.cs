@@ -53,19 +53,22 @@ namespace WindowsApplication1.Tests
 
         /// <summary>
         /// How many processes have that name (the kernel's, as pkill sees it), ended ones that
-        /// are not yet reaped included, as the panel's status check counts them.
+        /// are not yet reaped included, as the panel's status check counts them, unless ended is
+        /// false.
         /// </summary>
-        public static int Running(string name)
+        public static int Running(string name, bool ended = true)
         {
             int count = 0;
             foreach (string proc in Directory.GetDirectories("/proc"))
             {
                 try
                 {
-                    if (File.ReadAllText(Path.Combine(proc, "comm")).TrimEnd('\n') == name)
+                    string stat = File.ReadAllText(Path.Combine(proc, "stat"));
+                    if (stat.Contains("(" + name + ") ") && (ended || !stat.Contains("(" + name + ") Z ")))
                         count++;
                 }
                 catch (IOException) { }
+                catch (UnauthorizedAccessException) { }
             }
             return count;
         }

@@ -11,6 +11,9 @@ namespace WindowsApplication1.Tests
         {
             string folder = Panel.Folder();
             File.WriteAllText(Path.Combine(folder, "dmm_volume.txt"), "14 35 0\n24 70 1\n");
+            // A kill script that takes a second, which the start must wait for.
+            File.WriteAllText(Path.Combine(folder, "killall.bat"), "#!/bin/sh\nsleep 1\nexec killall.bat\n");
+            Process.Start("chmod", "+x " + Path.Combine(folder, "killall.bat")).WaitForExit();
             Process leftover = Process.Start("usbhostfs_pc");
             using (Panel panel = new Panel(folder))
             {
@@ -20,8 +23,10 @@ namespace WindowsApplication1.Tests
                 Assert.True(panel.Form.Mute24.Checked);
                 Assert.StartsWith("If you have not already plugged your USB cable", Assert.Single(panel.Messages));
                 Assert.True(leftover.WaitForExit(5000));
-                Assert.True(Panel.Soon(() => Panel.Running("usbhostfs_pc") == 1));
+                Assert.True(Panel.Soon(() => Panel.Running("usbhostfs_pc", false) == 1));
             }
+            // The close runs the slow kill too; it must be done before the next test starts.
+            Assert.True(Panel.Soon(() => Panel.Running("usbhostfs_pc") == 0));
         }
 
         [Fact]
