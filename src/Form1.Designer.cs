@@ -181,10 +181,10 @@ namespace WindowsApplication1
             //
             //GroupBox2
             //
-            GroupBox2.Controls.Add((System.Windows.Forms.Control)(this.Button8));
-            GroupBox2.Controls.Add((System.Windows.Forms.Control)(this.Button7));
-            GroupBox2.Controls.Add((System.Windows.Forms.Control)(this.Button6));
-            GroupBox2.Controls.Add((System.Windows.Forms.Control)(this.Button5));
+            GroupBox2.Controls.Add(this.Button8);
+            GroupBox2.Controls.Add(this.Button7);
+            GroupBox2.Controls.Add(this.Button6);
+            GroupBox2.Controls.Add(this.Button5);
             GroupBox2.Controls.Add(this.Button4);
             GroupBox2.Controls.Add(this.Button3);
             GroupBox2.Controls.Add(this.Button2);
@@ -233,10 +233,10 @@ namespace WindowsApplication1
             //
             //GroupBox3
             //
-            GroupBox3.Controls.Add((System.Windows.Forms.Control)(this.Button12));
-            GroupBox3.Controls.Add((System.Windows.Forms.Control)(this.Button11));
-            GroupBox3.Controls.Add((System.Windows.Forms.Control)(this.Button10));
-            GroupBox3.Controls.Add((System.Windows.Forms.Control)(this.Button9));
+            GroupBox3.Controls.Add(this.Button12);
+            GroupBox3.Controls.Add(this.Button11);
+            GroupBox3.Controls.Add(this.Button10);
+            GroupBox3.Controls.Add(this.Button9);
             GroupBox3.Location = new System.Drawing.Point(0, 192);
             GroupBox3.Name = "GroupBox3";
             GroupBox3.Size = new System.Drawing.Size(368, 54);
@@ -282,18 +282,18 @@ namespace WindowsApplication1
             //
             //GroupBox4
             //
-            GroupBox4.Controls.Add((System.Windows.Forms.Control)(TrackBar14));
-            GroupBox4.Controls.Add((System.Windows.Forms.Control)(Mute24));
-            GroupBox4.Controls.Add((System.Windows.Forms.Control)(PictureBox6));
-            GroupBox4.Controls.Add((System.Windows.Forms.Control)(PictureBox5));
-            GroupBox4.Controls.Add((System.Windows.Forms.Control)(Mute14));
-            GroupBox4.Controls.Add((System.Windows.Forms.Control)(TrackBar24));
-            GroupBox4.Controls.Add((System.Windows.Forms.Control)(Label15));
-            GroupBox4.Controls.Add((System.Windows.Forms.Control)(Label8));
-            GroupBox4.Controls.Add((System.Windows.Forms.Control)(Label7));
-            GroupBox4.Controls.Add((System.Windows.Forms.Control)(Label1));
-            GroupBox4.Controls.Add((System.Windows.Forms.Control)(TextBox1));
-            GroupBox4.Controls.Add((System.Windows.Forms.Control)(Label6));
+            GroupBox4.Controls.Add(TrackBar14);
+            GroupBox4.Controls.Add(Mute24);
+            GroupBox4.Controls.Add(PictureBox6);
+            GroupBox4.Controls.Add(PictureBox5);
+            GroupBox4.Controls.Add(Mute14);
+            GroupBox4.Controls.Add(TrackBar24);
+            GroupBox4.Controls.Add(Label15);
+            GroupBox4.Controls.Add(Label8);
+            GroupBox4.Controls.Add(Label7);
+            GroupBox4.Controls.Add(Label1);
+            GroupBox4.Controls.Add(TextBox1);
+            GroupBox4.Controls.Add(Label6);
             GroupBox4.Location = new System.Drawing.Point(363, 1);
             GroupBox4.Name = "GroupBox4";
             GroupBox4.Size = new System.Drawing.Size(164, 283);
@@ -524,7 +524,7 @@ namespace WindowsApplication1
             //
             //GroupBox1
             //
-            GroupBox1.Controls.Add((System.Windows.Forms.Control)(this.PictureBox1));
+            GroupBox1.Controls.Add(this.PictureBox1);
             GroupBox1.Location = new System.Drawing.Point(6, 32);
             GroupBox1.Name = "GroupBox1";
             GroupBox1.Size = new System.Drawing.Size(90, 107);
