@@ -73,8 +73,8 @@ namespace WindowsApplication1
             Label6 = new System.Windows.Forms.Label();
             StatusStrip1 = new System.Windows.Forms.StatusStrip();
             ToolStripSplitButton1 = new System.Windows.Forms.ToolStripSplitButton();
-            BlahToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            BlahToolStripMenuItem.Click += new global::System.EventHandler(this.BlahToolStripMenuItem_Click);
+            USBHostFSToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            USBHostFSToolStripMenuItem.Click += new global::System.EventHandler(this.USBHostFSToolStripMenuItem_Click);
             NOTCOMPLETEToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             ToolStripStatusLabel1 = new System.Windows.Forms.ToolStripStatusLabel();
             this.PictureBox4 = new global::System.Windows.Forms.PictureBox();
@@ -430,7 +430,7 @@ namespace WindowsApplication1
             //
             ToolStripSplitButton1.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             ToolStripSplitButton1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            BlahToolStripMenuItem,
+            USBHostFSToolStripMenuItem,
             NOTCOMPLETEToolStripMenuItem});
             ToolStripSplitButton1.Image = ((global::System.Drawing.Image)(resources.GetObject("ToolStripSplitButton1.Image")));
             ToolStripSplitButton1.ImageTransparentColor = global::System.Drawing.Color.Magenta;
@@ -438,11 +438,11 @@ namespace WindowsApplication1
             ToolStripSplitButton1.Size = new System.Drawing.Size(32, 20);
             ToolStripSplitButton1.Text = "ToolStripSplitButton1";
             //
-            //BlahToolStripMenuItem
+            //USBHostFSToolStripMenuItem
             //
-            BlahToolStripMenuItem.Name = "BlahToolStripMenuItem";
-            BlahToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            BlahToolStripMenuItem.Text = "USBHost FS";
+            USBHostFSToolStripMenuItem.Name = "USBHostFSToolStripMenuItem";
+            USBHostFSToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            USBHostFSToolStripMenuItem.Text = "USBHost FS";
             //
             //NOTCOMPLETEToolStripMenuItem
             //
@@ -634,7 +634,7 @@ namespace WindowsApplication1
         internal global::System.Windows.Forms.Label Label6;
         internal global::System.Windows.Forms.StatusStrip StatusStrip1;
         internal global::System.Windows.Forms.ToolStripSplitButton ToolStripSplitButton1;
-        internal global::System.Windows.Forms.ToolStripMenuItem BlahToolStripMenuItem;
+        internal global::System.Windows.Forms.ToolStripMenuItem USBHostFSToolStripMenuItem;
         internal global::System.Windows.Forms.ToolStripStatusLabel ToolStripStatusLabel1;
         internal global::System.Windows.Forms.Label Label15;
         internal global::System.Windows.Forms.Label Label7;

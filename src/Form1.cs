@@ -191,7 +191,7 @@ namespace WindowsApplication1
         /// Checks for a process named usbhostfs_pc, without the .exe extension as
         /// GetProcessesByName expects.
         /// </summary>
-        private void BlahToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
+        private void USBHostFSToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
         {
             //Checking if usbhostfs is running
             if ((System.Diagnostics.Process.GetProcessesByName("usbhostfs_pc").Length == 0))

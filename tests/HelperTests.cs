@@ -32,20 +32,20 @@ namespace WindowsApplication1.Tests
             {
                 Assert.True(Panel.Soon(() => Panel.Running("usbhostfs_pc") == 1));
                 panel.Messages.Clear();
-                panel.Form.BlahToolStripMenuItem.PerformClick();
+                panel.Form.USBHostFSToolStripMenuItem.PerformClick();
                 Assert.Equal("Usbhost FS is running!", panel.Form.ToolStripStatusLabel1.Text);
                 Assert.Empty(panel.Messages);
 
                 // Ended behind the panel's back: the panel still thinks it started it.
                 Process.Start("stopusbhost.bat").WaitForExit();
                 Assert.True(Panel.Soon(() => Panel.Running("usbhostfs_pc") == 0));
-                panel.Form.BlahToolStripMenuItem.PerformClick();
+                panel.Form.USBHostFSToolStripMenuItem.PerformClick();
                 Assert.Equal("Usbhost FS is not running!", panel.Form.ToolStripStatusLabel1.Text);
                 Assert.Equal(new[] { Warning }, panel.Messages);
 
                 // Stop clears the flag, and the check then says so.
                 panel.Form.Button2.PerformClick();
-                panel.Form.BlahToolStripMenuItem.PerformClick();
+                panel.Form.USBHostFSToolStripMenuItem.PerformClick();
                 Assert.Equal("USBHost FS is not running.", panel.Form.ToolStripStatusLabel1.Text);
             }
         }
